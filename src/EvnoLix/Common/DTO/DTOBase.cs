@@ -1,0 +1,12 @@
+using System;
+
+namespace EvnoLix.Common.DTO
+{
+    public class DTOBase
+    {
+        /// <summary>
+        /// A public field, not a property; it is null until assigned.
+        /// </summary>
+        public String Id;
+    }
+}
