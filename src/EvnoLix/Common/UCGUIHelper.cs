@@ -6,7 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Configuration;
 using System.Text.RegularExpressions;
-using EvnoLix.Common.DMN;
+using App.Common.Domain;
 using EvnoLix.Common.SRV;
 using Excel = Microsoft.Office.Interop.Excel;
 using EvnoLix.Common.Forms;

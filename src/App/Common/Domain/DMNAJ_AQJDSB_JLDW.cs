@@ -263,7 +263,7 @@ namespace App.Common.Domain
                 return false;
 
             DMNAJ_AQJDSB_JLDW other = (DMNAJ_AQJDSB_JLDW)obj;
-            return other != null && id == other.Id;
+            return other != null && _id == other.Id;
         }
 		
 		/// <summary>
@@ -274,7 +274,7 @@ namespace App.Common.Domain
         {
             int hashCode = 57;
 
-            hashCode = 27 ^ hashCode ^ id.GetHashCode();  
+            hashCode = 27 ^ hashCode ^ _id.GetHashCode();  
             return hashCode;
         }
 		
@@ -290,7 +290,7 @@ namespace App.Common.Domain
         {
             if (ReferenceEquals(other, this)) return true;
 
-            return other != null && id == other.Id;
+            return other != null && _id == other.Id;
         }
 
         #endregion

@@ -105,7 +105,7 @@ namespace App.Common.Domain
                 return false;
 
             DMNAj_JlJysw other = (DMNAj_JlJysw)obj;
-            return other != null && id == other.Id;
+            return other != null && _id == other.Id;
         }
 		
 		/// <summary>
@@ -116,7 +116,7 @@ namespace App.Common.Domain
         {
             int hashCode = 57;
 
-            hashCode = 27 ^ hashCode ^ id.GetHashCode();  
+            hashCode = 27 ^ hashCode ^ _id.GetHashCode();  
             return hashCode;
         }
 		
@@ -128,7 +128,7 @@ namespace App.Common.Domain
         {
             if (ReferenceEquals(other, this)) return true;
 
-            return other != null && id == other.Id;
+            return other != null && _id == other.Id;
         }
 
         #endregion

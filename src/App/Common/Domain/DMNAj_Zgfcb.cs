@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using BoLang.Common;
 
 namespace App.Common.Domain
 {

@@ -142,7 +142,7 @@ namespace App.Common.Domain
                 return false;
 
             DMNAj_gcpd other = (DMNAj_gcpd)obj;
-            return other != null && id == other.Id;
+            return other != null && _id == other.Id;
         }
 		
 		/// <summary>
@@ -153,7 +153,7 @@ namespace App.Common.Domain
         {
             int hashCode = 57;
 
-            hashCode = 27 ^ hashCode ^ id.GetHashCode();  
+            hashCode = 27 ^ hashCode ^ _id.GetHashCode();  
             return hashCode;
         }
 		
@@ -169,7 +169,7 @@ namespace App.Common.Domain
         {
             if (ReferenceEquals(other, this)) return true;
 
-            return other != null && id == other.Id;
+            return other != null && _id == other.Id;
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using App.Common.Domain;
 
 namespace Construction.Common.Supervision
 {

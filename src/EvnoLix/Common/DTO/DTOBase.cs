@@ -1,6 +1,6 @@
 using System;
 
-namespace EvnoLix.Common.DTO
+namespace Construction.Common.DTO
 {
     public class DTOBase
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using AldaRia.Dal;
+using LZTools.Dal;
 using System.Reflection;
 using System.Collections;
 using System.Configuration;
@@ -1036,7 +1036,7 @@ namespace EvnoLix.Common.SRV
         /// </summary>
         /// <param name="cmdText"></param>
         /// <returns></returns>
-        public static int ExecuteNonQuery(string cmdText, Pair[] pairs)
+        public static int ExecuteNonQuery(string cmdText, params Pair[] pairs)
         {
             int result = 0;
             if (cmdText == null || cmdText.Length == 0) return -1;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 
-using LZTools.Dal.Base;
 using LZTools.Dal;
 
 using App.Common.Domain;
