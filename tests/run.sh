@@ -14,6 +14,6 @@ dotnet build tests/EvnoLix.Common.Tests.csproj -nologo -v q
 bash stubs/mariadb.sh
 cd tests/bin/Debug/net48
 export MONO_IOMAP=all
-xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+timeout 1200 xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
     EvnoLix.Common.Tests.dll -parallel none -noshadow | tee /tmp/evnolix-tests.log
 awk '/Total:/ { gsub(",", ""); printf "%d passed, %d failed\n", $3 - $5 - $7 - $9, $5 + $7 }' /tmp/evnolix-tests.log

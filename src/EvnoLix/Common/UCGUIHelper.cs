@@ -447,9 +447,11 @@ namespace EvnoLix.Common
             if (dmn == null || string.IsNullOrEmpty(dmn.CommandId))
                 return rtn;
             // CommandId doubles as the primary key, so saving again updates the same record. The
-            // in-memory FindFields list is not refreshed.
+            // saved set takes the place of its CommandId in the in-memory FindFields list.
             dmn.Id = dmn.CommandId;
             rtn = CommonSrv.SaveOrUpdate(dmn);
+            FindFields.Remove(dmn);
+            FindFields.Add(dmn);
             return rtn;
         }
         #endregion

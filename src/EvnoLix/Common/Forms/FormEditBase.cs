@@ -140,7 +140,7 @@ namespace EvnoLix.Common.Forms
 			}
 			set
 			{
-				_autoShowMessage = false;
+				_autoShowMessage = value;
 			}
 		}
 		#endregion
