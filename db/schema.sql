@@ -174,3 +174,11 @@ CREATE PROCEDURE dt_UpdateXzcfry_cfyy(IN p_ajbh VARCHAR(50), IN p_zgid VARCHAR(5
     UPDATE PersonnelPenalty SET PenaltyReason = (SELECT GROUP_CONCAT(HazardContent
         ORDER BY HazardSequence SEPARATOR ';') FROM RectificationHazardRecord WHERE RectificationId = p_zgid)
     WHERE CaseNumber = p_ajbh AND PersonnelType = p_type;
+
+-- 安全隐患类型：UCGUIHelper.SelectYhnr
+INSERT INTO dictionary (Id, oftype, name, val, sort) VALUES
+    ('yhlx-1', '安全隐患类型', '高处坠落', '1', 1),
+    ('yhlx-2', '安全隐患类型', '物体打击', '2', 2),
+    ('yhlx-3', '安全隐患类型', '坍塌', '3', 3),
+    ('yhlx-4', '安全隐患类型', '触电', '4', 4),
+    ('yhlx-5', '安全隐患类型', '机械伤害', '5', 5);
