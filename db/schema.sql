@@ -161,13 +161,12 @@ CREATE PROCEDURE dt_delunsel_Aj_JlZgnr(IN fk VARCHAR(50), IN undellist TEXT)
     DELETE FROM RectificationRecord
     WHERE RectificationId = fk AND INSTR(undellist, CONCAT('|', Id, '|')) = 0;
 
+-- SRVUserRole and SRVUsers list RectificationRecord ids, like SRVJlTgzg.
 CREATE PROCEDURE dt_delunsel_user_role(IN fk VARCHAR(50), IN undellist TEXT)
-    DELETE FROM RectificationRecord
-    WHERE RectificationId = fk AND INSTR(undellist, CONCAT('|', Id, '|')) = 0;
+    CALL dt_delunsel_Aj_JlZgnr(fk, undellist);
 
 CREATE PROCEDURE dt_delunsel_role_user(IN fk VARCHAR(50), IN undellist TEXT)
-    DELETE FROM RectificationRecord
-    WHERE RectificationId = fk AND INSTR(undellist, CONCAT('|', Id, '|')) = 0;
+    CALL dt_delunsel_Aj_JlZgnr(fk, undellist);
 
 -- 处罚原因 of the case's penalised people of p_type: the hazards of rectification p_zgid
 CREATE PROCEDURE dt_UpdateXzcfry_cfyy(IN p_ajbh VARCHAR(50), IN p_zgid VARCHAR(50), IN p_type VARCHAR(50))

@@ -55,9 +55,10 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal Worksheet Sheet = new Worksheet();
 
-        public object[] Worksheets
+        /// <summary>The workbook's one sheet, as Worksheets[1].</summary>
+        public Sheets Worksheets
         {
-            get { return new object[] { null, Sheet }; }
+            get { return new Sheets(Sheet); }
         }
 
         public void SaveCopyAs(object filename)
@@ -77,6 +78,25 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Close(object saveChanges, object filename, object routeWorkbook)
         {
+        }
+    }
+
+    public class Sheets
+    {
+        private Worksheet _sheet;
+
+        internal Sheets(Worksheet sheet)
+        {
+            _sheet = sheet;
+        }
+
+        public object this[object index]
+        {
+            get
+            {
+                if (Convert.ToInt32(index) != 1) throw new ArgumentOutOfRangeException("index");
+                return _sheet;
+            }
         }
     }
 
