@@ -109,17 +109,9 @@ namespace EvnoLix.Common.Tests
         }
 
         [Fact]
-        public void SupervisorNoticeSaveDeletesWhatIsLeftOut()
+        public void SupervisorNoticeHelpers()
         {
             string zgid = CommonSrv.GetID();
-            List<DMNBase> list = new List<DMNBase>();
-            for (int i = 1; i <= 3; i++)
-                list.Add(Record(zgid, i));
-            Assert.Equal(3, SRVJlTgzg.SaveOrUpdate(list, zgid));
-            list.RemoveAt(2);
-            Assert.Equal(2, SRVJlTgzg.SaveOrUpdate(list, zgid));
-            Assert.Equal(2, Count("RectificationRecord", zgid));
-
             CommonSrv.ExecuteNonQuery("insert into Aj_JlTgzg (Id, ajbh) values (@id, 'JL-1')", new Pair("@id", zgid));
             Assert.Equal("JL-1", SRVJlTgzg.isZgExeitResyltAjbh(zgid));
             Assert.Equal("", SRVJlTgzg.isZgExeitResyltAjbh("x' or '1'='1"));
@@ -134,9 +126,9 @@ namespace EvnoLix.Common.Tests
         }
 
         [Fact]
-        public void UserAndRoleLinksDeleteTheUnlisted()
+        public void SupervisorNoticeAndUserRoleSavesDeleteTheUnlisted()
         {
-            Func<List<DMNBase>, string, int>[] saves = { SRVUserRole.SaveUserRole, SRVUserRole.Save, SRVUserRole.SaveRoleUser, SRVUsers.SaveOrUpdate };
+            Func<List<DMNBase>, string, int>[] saves = { SRVJlTgzg.SaveOrUpdate, SRVUserRole.SaveUserRole, SRVUserRole.Save, SRVUserRole.SaveRoleUser, SRVUsers.SaveOrUpdate };
             foreach (Func<List<DMNBase>, string, int> save in saves)
             {
                 string fk = CommonSrv.GetID();
