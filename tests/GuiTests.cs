@@ -231,7 +231,13 @@ namespace EvnoLix.Common.Tests
             });
             UCDataItemLink link = new UCDataItemLink();
             link.Text = "李四";
-            UCGUIHelper.SelectRenYuan_OnLinkClick(link, EventArgs.Empty);
+            link.Click += UCGUIHelper.SelectRenYuan_OnLinkClick;
+            using (Form form = new Form())
+            {
+                form.Controls.Add(link);
+                form.Show();
+                Ui.Click(link.Controls[0], 2, 2);
+            }
             Assert.Equal(new HashSet<string>(new[] { "李四", "王五", "" }), new HashSet<string>(link.Text.Split(',')));
             Assert.EndsWith(",", link.Text);
 

@@ -45,6 +45,15 @@ namespace EvnoLix.Common.Tests
             return seen;
         }
 
+        /// <summary>Presses and releases the left mouse button at (x, y) on the control.</summary>
+        public static void Click(Control c, int x, int y)
+        {
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(c, new object[] { e });
+        }
+
         public static object Field(object o, string name)
         {
             Type t = o.GetType();

@@ -11,6 +11,7 @@ namespace MelreNo.Forms.Common
         public UCDataItemLink()
         {
             link.Dock = DockStyle.Fill;
+            link.LinkClicked += delegate { OnClick(System.EventArgs.Empty); };
             Controls.Add(link);
         }
 
