@@ -54,10 +54,12 @@ namespace EvnoLix.Common.Tests
             Assert.Equal(gc, back);
 
             back.Gcmc = "改名";
+            back.Gclx = "房建";
             Assert.Equal(1, CommonSrv.SaveOrUpdate(back));
             DMNAJ_AQJDSB probe = new DMNAJ_AQJDSB();
             probe.Id = id;
             Assert.Equal("改名", ((DMNAJ_AQJDSB)CommonSrv.LoadEntity(probe)).Gcmc);
+            Assert.Equal("房建", ((DMNAJ_AQJDSB)CommonSrv.LoadEntity(probe)).Gclx);
 
             Assert.Equal(1, CommonSrv.DelEntity(back));
             Assert.False(CommonSrv.ExistsEntity(back));
@@ -89,23 +91,29 @@ namespace EvnoLix.Common.Tests
             DMNAJ_AQJDSB back = (DMNAJ_AQJDSB)CommonSrv.LoadEntity(typeof(DMNAJ_AQJDSB), gc.Id);
             Assert.Equal("新备注", back.Bz);
             Assert.Equal("工程" + gc.Id, back.Gcmc);
+
+            RectificationRecord r = NewRecord(CommonSrv.GetID(), "p1", 1);
+            CommonSrv.AddEntity(r);
+            r.RectificationId = "p2";
+            CommonSrv.UpdateEntity(r, "|HazardDescription|");
+            Assert.Equal("p2", CommonSrv.ExecuteScalarStr("RectificationRecord", "RectificationId", "Id", r.Id));
         }
 
         [Fact]
         public void ExpressionIsWrittenAsSqlAndQuotesStayInTheirLiteral()
         {
             DMNAJ_AQJDSB gc = NewProject("q'" + CommonSrv.GetID().Substring(0, 8), "JD'4", "u4", "东区");
-            gc.Bz = "upper('abc')";
+            gc.Bz = "database()";
             gc.Gcmc = "O'Brien";
             Assert.Equal(1, CommonSrv.SaveOrUpdate(gc));
             Assert.True(CommonSrv.ExistsEntity(gc));
             DMNAJ_AQJDSB back = (DMNAJ_AQJDSB)CommonSrv.LoadEntity(typeof(DMNAJ_AQJDSB), gc.Id);
-            Assert.Equal("ABC", back.Bz);
+            Assert.Equal("dbo", back.Bz);
             Assert.Equal("O'Brien", back.Gcmc);
             Assert.Equal("JD'4", CommonSrv.ExecuteScalarJdzch(gc.Id));
             gc.Bz = "lower('XY')";
             CommonSrv.UpdateEntity(gc);
-            Assert.Equal("xy", CommonSrv.ExecuteScalarStr("aj_aqjdsb", "Bz", "Id", gc.Id));
+            Assert.Equal("lower('XY')", CommonSrv.ExecuteScalarStr("aj_aqjdsb", "Bz", "Id", gc.Id));
             Assert.Equal(1, CommonSrv.DelEntity(gc));
         }
 

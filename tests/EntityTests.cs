@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using App.Common.Domain;
 using Construction.Common.DTO;
 using Xunit;
@@ -14,7 +15,7 @@ namespace EvnoLix.Common.Tests
         {
             { "PersonnelPenalty", "RecordId" },
             { "DMNV_zjy_fjy", "Dqid" },
-            { "DMNAjRyWsTb", null },
+            { "DMNAjRyWsTb", "Id" },
         };
 
         private static DMNBase Make(Type type, string id)
@@ -23,7 +24,7 @@ namespace EvnoLix.Common.Tests
             string key;
             if (OtherKeys.TryGetValue(type.Name, out key))
             {
-                if (key != null) type.GetProperty(key).SetValue(dmn, id, null);
+                type.GetProperty(key, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).SetValue(dmn, id, null);
             }
             else
             {
@@ -45,8 +46,7 @@ namespace EvnoLix.Common.Tests
                 Assert.Equal(a.GetHashCode(), Make(type, "k1").GetHashCode());
                 Assert.False(a.Equals(null), type.Name);
                 Assert.False(a.Equals(new DMNBase()), type.Name);
-                if (type.Name != "DMNAjRyWsTb")
-                    Assert.False(a.Equals(Make(type, "k2")), type.Name);
+                Assert.False(a.Equals(Make(type, "k2")), type.Name);
                 Assert.Equal("Id", a.IdFieldName);
             }
             Assert.Equal(80, count);

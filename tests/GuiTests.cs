@@ -285,6 +285,12 @@ namespace EvnoLix.Common.Tests
             string stored = CommonSrv.UploadFile(small, "J15");
             Assert.EndsWith(".txt", stored);
             Assert.Equal("检查记录", File.ReadAllText(Path.Combine("/tmp/evnolix-upload/J15", stored)));
+            string docx = Path.Combine(dir, "report.docx");
+            File.WriteAllText(docx, "x");
+            Assert.EndsWith(".docx", CommonSrv.UploadFile(docx, "J15"));
+            string bare = Path.Combine(dir, "report");
+            File.WriteAllText(bare, "x");
+            Assert.True(File.Exists(Path.Combine("/tmp/evnolix-upload/J15", CommonSrv.UploadFile(bare, "J15"))));
 
             string[] box = Ui.Box(DialogResult.OK);
             Assert.Equal("", CommonSrv.UploadFile(Path.Combine(dir, "missing.txt"), "J15"));

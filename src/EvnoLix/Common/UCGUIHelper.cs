@@ -344,10 +344,12 @@ namespace EvnoLix.Common
         #region util
         public static string SelectRenYuan(string currentSel)
         {
-            FormRenYuan renyuanFrm = new FormRenYuan(currentSel);
-            if (renyuanFrm.ShowDialog() == DialogResult.OK)
+            using (FormRenYuan renyuanFrm = new FormRenYuan(currentSel))
             {
-                return renyuanFrm.StrYsrXM;
+                if (renyuanFrm.ShowDialog() == DialogResult.OK)
+                {
+                    return renyuanFrm.StrYsrXM;
+                }
             }
             // null means the dialog was cancelled, so callers keep the old value.
             return null;
@@ -486,10 +488,12 @@ namespace EvnoLix.Common
                 return false;
             // Short delay before starting Excel, per the comment on this line.
             System.Threading.Thread.Sleep(500);//try:解决Excel不能启动问题
+            Excel.Application xlApp = null;
+            Excel.Workbook workBook = null;
             try
             {
-                Excel.Application xlApp = new Excel.ApplicationClass();
-                Excel.Workbook workBook = xlApp.Application.Workbooks.Add(true);
+                xlApp = new Excel.ApplicationClass();
+                workBook = xlApp.Application.Workbooks.Add(true);
                 Excel.Worksheet workSheet = (Excel.Worksheet)workBook.Worksheets[1];
                 //写入标题  
                 for (int i = 0; i < dtSource.Columns.Count; i++)
@@ -532,8 +536,10 @@ namespace EvnoLix.Common
             }
             catch (Exception)
             {
-                // Any failure ends the wait form and returns false. The Excel instance opened
-                // before the failure is not quit on this path.
+                // Any failure closes the workbook unsaved, quits Excel, ends the wait form and
+                // returns false.
+                if (workBook != null) workBook.Close(false, null, null);
+                if (xlApp != null) xlApp.Quit();
                 EvnoLix.Common.Forms.FormWait.EndWait();
                 return false;
             }

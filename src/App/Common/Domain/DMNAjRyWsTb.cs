@@ -172,17 +172,17 @@ namespace App.Common.Domain
             if (this == obj) return true;
             if (obj == null || obj.GetType() != GetType()) return false;
             DMNAjRyWsTb castObj = (DMNAjRyWsTb)obj;
-            return (castObj.GetHashCode() == this.GetHashCode());
+            return (castObj._id == this._id);
         }
         public override int GetHashCode()
         {
-            return this.GetType().FullName.GetHashCode();
+            return this._id.GetHashCode();
         }
         #region IEquatable<DMNAjRyWsTb> Members
         public bool Equals(DMNAjRyWsTb other)
         {
             if (other == this) return true;
-            return (other.GetHashCode() == this.GetHashCode());
+            return (other != null) && (other._id == this._id);
         }
         #endregion
     }

@@ -105,6 +105,8 @@ namespace EvnoLix.Common.Forms
 
         public static void StartWait()
 		{
+			// A box still shown by an earlier StartWait is closed first.
+			EndWait();
 			frmwait=new FormWait();
 			frmwait.Show();
 			// Paints the box now, before the caller's work ties up the thread. Sleep then blocks

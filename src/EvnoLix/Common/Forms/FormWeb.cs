@@ -81,6 +81,7 @@ namespace EvnoLix.Common.Forms
             frmwait.WindowState = FormWindowState.Maximized;
             // This call blocks until the user closes the preview.
             frmwait.ShowDialog();
+            frmwait.Dispose();
         }
 	}
 }

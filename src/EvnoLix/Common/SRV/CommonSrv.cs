@@ -503,7 +503,7 @@ namespace EvnoLix.Common.SRV
             if (objValue == null) return false;
             if (objValue.GetType() == typeof(string))
             {
-                Regex re = new Regex(@"^(dbo.)?[a-zA-Z_]+\([-,_{}'0-9a-zA-Z一-龥]*\)$");
+                Regex re = new Regex(@"^(dbo.)?[a-zA-Z_]+\([-,_{}0-9a-zA-Z一-龥]*\)$");
                 return re.IsMatch(objValue.ToString());
             }
             return false;
@@ -597,7 +597,7 @@ namespace EvnoLix.Common.SRV
             foreach (PropertyInfo pi in type.GetProperties())
             {
                 if (pi.Name.Equals("IdFieldName")) continue;
-                if (sql.IndexOf(pi.Name + " =", StringComparison.CurrentCultureIgnoreCase) > -1) continue;
+                if (sql.IndexOf("," + pi.Name + " =", StringComparison.CurrentCultureIgnoreCase) > -1) continue;
                 //状态为空的话，跳过该字段不保存。
                 if (pi.Name.ToLower() == "state" && string.IsNullOrEmpty(pi.GetValue(dmn, null) as string)) continue;
                 object valueObj = pi.GetValue(dmn, null);
@@ -634,7 +634,7 @@ namespace EvnoLix.Common.SRV
             foreach (PropertyInfo pi in type.GetProperties())
             {
                 if (pi.Name.Equals("IdFieldName")) continue;
-                if (pi.Name.EndsWith(dmn.IdFieldName)) continue;
+                if (!pi.Name.Equals("Id") && pi.Name.Equals(dmn.IdFieldName)) continue;
                 if (IsIgnorePropertity(pi.Name, ignoreList)) continue;
                 //状态为空的话，跳过该字段不保存。
                 if (pi.Name.ToLower() == "state" && string.IsNullOrEmpty(pi.GetValue(dmn, null) as string)) continue;
@@ -1093,6 +1093,8 @@ namespace EvnoLix.Common.SRV
             }
         }
 
+        private static Random rd = new Random();
+
         /// <summary>
         /// 上传一个文件
         /// </summary>
@@ -1103,9 +1105,8 @@ namespace EvnoLix.Common.SRV
         {
             EvnoLix.Common.Forms.FormWait.StartWait();
 
-            Random rd = new Random();
             string FileName = DateTime.Now.ToString("yyyyMMddHHmmss") + rd.Next(10, 99).ToString();
-            string FileType = filePath.Substring(filePath.LastIndexOf("."), 4);
+            string FileType = System.IO.Path.GetExtension(filePath);
 
             string NewFileName = FileName + FileType;
             if (!System.IO.File.Exists(filePath))
