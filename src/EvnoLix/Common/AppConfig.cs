@@ -35,23 +35,23 @@ namespace EvnoLix.Common
             { 
             return "";
             }
-            var sd = _connSQLStr.ToUpper();
+            var upperConnStr = _connSQLStr.ToUpper();
             int Idx;
-            if (sd == string.Empty) return string.Empty;
+            if (upperConnStr == string.Empty) return string.Empty;
             sName = sName.Trim().ToUpper();
-            Idx = sd.IndexOf(sName);
+            Idx = upperConnStr.IndexOf(sName);
             if (Idx >= 0)
             {
                 var jdx = Idx + sName.Length + 1;
-                while (jdx < sd.Length)
+                while (jdx < upperConnStr.Length)
                 {
-                    if (sd[jdx] == ';')
+                    if (upperConnStr[jdx] == ';')
                     {
                         return _connSQLStr.Substring(Idx + sName.Length + 1, jdx - (Idx + sName.Length + 1));
                     }
                     jdx++;
                 }
-                return _connSQLStr.Substring(Idx + sName.Length + 1, sd.Length - (Idx + sName.Length + 1));
+                return _connSQLStr.Substring(Idx + sName.Length + 1, upperConnStr.Length - (Idx + sName.Length + 1));
             }
             return string.Empty;
         }
@@ -81,30 +81,30 @@ namespace EvnoLix.Common
         public static bool SaveLoginState(bool bSaved, string sLastName, string sLastPwd)
         {
             var doc = new XmlDocument();
-            var s = System.Windows.Forms.Application.ExecutablePath + ".config";
-            doc.Load(s);
+            var configFile = System.Windows.Forms.Application.ExecutablePath + ".config";
+            doc.Load(configFile);
             var nodes = doc.SelectNodes("//configuration/appSettings/add"); //取得所有的子节点
-            foreach (XmlNode xx in nodes)//遍历所有子节点
+            foreach (XmlNode node in nodes)//遍历所有子节点
             {
-                if ((xx.Attributes["key"].Value.ToUpper() == "SAVELASTUSER"))
+                if ((node.Attributes["key"].Value.ToUpper() == "SAVELASTUSER"))
                 {
-                        xx.Attributes["value"].Value = bSaved.ToString();
+                        node.Attributes["value"].Value = bSaved.ToString();
                 }
-                if ((xx.Attributes["key"].Value.ToUpper() == "LASTUSERNAME"))
+                if ((node.Attributes["key"].Value.ToUpper() == "LASTUSERNAME"))
                 {
-                        xx.Attributes["value"].Value = sLastName;
+                        node.Attributes["value"].Value = sLastName;
                 }
-                if ((xx.Attributes["key"].Value.ToUpper() == "SAVELASTUSERPWD"))
+                if ((node.Attributes["key"].Value.ToUpper() == "SAVELASTUSERPWD"))
                 {
-                        xx.Attributes["value"].Value = bSaved.ToString();
+                        node.Attributes["value"].Value = bSaved.ToString();
                 }
-                if ((xx.Attributes["key"].Value.ToUpper() == "LASTUSERNAMEPWD"))
+                if ((node.Attributes["key"].Value.ToUpper() == "LASTUSERNAMEPWD"))
                 {
-                        xx.Attributes["value"].Value = sLastPwd;
+                        node.Attributes["value"].Value = sLastPwd;
                 }
              }
 
-            doc.Save(s);
+            doc.Save(configFile);
             return true;
         }
 
@@ -117,56 +117,56 @@ namespace EvnoLix.Common
                     _dbWeb = _dbWeb.Substring(0, _dbWeb.Length - 1);
                 }
                 var doc = new XmlDocument();
-                var s = System.Windows.Forms.Application.ExecutablePath + ".config";
-                doc.Load(s);
+                var configFile = System.Windows.Forms.Application.ExecutablePath + ".config";
+                doc.Load(configFile);
                 var nodes = doc.SelectNodes("//configuration/appSettings/add"); //取得所有的子节点
-                foreach (XmlNode xx in nodes)//遍历所有子节点
+                foreach (XmlNode node in nodes)//遍历所有子节点
                 {
-                    if (xx.Attributes["key"].Value.Equals("DbHelperProvider", StringComparison.CurrentCultureIgnoreCase))
+                    if (node.Attributes["key"].Value.Equals("DbHelperProvider", StringComparison.CurrentCultureIgnoreCase))
                     {
-                        xx.Attributes["value"].Value = _dbType;
+                        node.Attributes["value"].Value = _dbType;
                     }
-                    else if (xx.Attributes["key"].Value.Equals("MainConnectionStringWSDL", StringComparison.CurrentCultureIgnoreCase))
+                    else if (node.Attributes["key"].Value.Equals("MainConnectionStringWSDL", StringComparison.CurrentCultureIgnoreCase))
                     {
-                        xx.Attributes["value"].Value = _dbWeb;
+                        node.Attributes["value"].Value = _dbWeb;
                     }
-                    else if (xx.Attributes["key"].Value.Equals("MainConnectionString", StringComparison.CurrentCultureIgnoreCase))
+                    else if (node.Attributes["key"].Value.Equals("MainConnectionString", StringComparison.CurrentCultureIgnoreCase))
                     {
-                        xx.Attributes["value"].Value = _GetConnString();
+                        node.Attributes["value"].Value = _GetConnString();
                     }
-                    else if ((xx.Attributes["key"].Value.ToUpper() == "AUTHORIZATION"))
+                    else if ((node.Attributes["key"].Value.ToUpper() == "AUTHORIZATION"))
                     {
-                        xx.Attributes["value"].Value = _Authorization;
+                        node.Attributes["value"].Value = _Authorization;
                     }
-                    else if (xx.Attributes["key"].Value.Equals("AppTitle", StringComparison.CurrentCultureIgnoreCase))
+                    else if (node.Attributes["key"].Value.Equals("AppTitle", StringComparison.CurrentCultureIgnoreCase))
                     {
-                        xx.Attributes["value"].Value = _AppName;
+                        node.Attributes["value"].Value = _AppName;
                     }
-                    else if ((xx.Attributes["key"].Value.ToUpper() == "SHOWSKIN"))
+                    else if ((node.Attributes["key"].Value.ToUpper() == "SHOWSKIN"))
                     {
-                        xx.Attributes["value"].Value = _ShowSkin;
+                        node.Attributes["value"].Value = _ShowSkin;
                     }
-                    else if ((xx.Attributes["key"].Value.ToUpper() == "SKINFILENAME"))
+                    else if ((node.Attributes["key"].Value.ToUpper() == "SKINFILENAME"))
                     {
-                        xx.Attributes["value"].Value = _SkinFileName;
+                        node.Attributes["value"].Value = _SkinFileName;
                     }
-                    else if ((xx.Attributes["key"].Value.ToUpper() == "DEFAULTFORM"))
+                    else if ((node.Attributes["key"].Value.ToUpper() == "DEFAULTFORM"))
                     {
-                        xx.Attributes["value"].Value = _defaultForm;
+                        node.Attributes["value"].Value = _defaultForm;
                     }
 
                     if ((_dbType == "Wsdl"))
                     {
-                    string sm = xx.Attributes["key"].Value;
-                    if (sm.Equals("MainConnectionStringWSDL", StringComparison.CurrentCultureIgnoreCase))
+                    string key = node.Attributes["key"].Value;
+                    if (key.Equals("MainConnectionStringWSDL", StringComparison.CurrentCultureIgnoreCase))
                     {
-                        xx.Attributes["value"].Value = _dbWeb.Replace("/WSLZDalZip.asmx", "") + "/WSLZDalZip.asmx";
+                        node.Attributes["value"].Value = _dbWeb.Replace("/WSLZDalZip.asmx", "") + "/WSLZDalZip.asmx";
                     }
                     }
                     
                     
                 }
-                doc.Save(s);
+                doc.Save(configFile);
                 return true;
             }
             catch (Exception e)

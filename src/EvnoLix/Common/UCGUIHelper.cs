@@ -422,8 +422,8 @@ namespace EvnoLix.Common
             //以后查找的时候先从本地变量中找
             FindFields = new List<DMNFind_Fields>();
             DataTable dtFind = CommonSrv.ExecuteQuery("select * from Find_Fields");
-            List<DMNBase> list1 = CommonSrv.DataTable2DMNList(dtFind, typeof(DMNFind_Fields));
-            foreach (DMNBase dmnb in list1)
+            List<DMNBase> dmnList = CommonSrv.DataTable2DMNList(dtFind, typeof(DMNFind_Fields));
+            foreach (DMNBase dmnb in dmnList)
             {
                 DMNFind_Fields dmn = dmnb as DMNFind_Fields;
                 if (dmn == null)

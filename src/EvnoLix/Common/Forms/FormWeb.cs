@@ -69,19 +69,19 @@ namespace EvnoLix.Common.Forms
 
 		}
 		#endregion
-        static   FormWeb frmwait;
+        static   FormWeb frmWeb;
 
         public  static  void ShowUrl(string url)
         {
-            frmwait = new FormWeb();
+            frmWeb = new FormWeb();
             // UriKind.Absolute makes a relative or malformed address throw here, before any window
             // appears.
-            frmwait.webBrowser1.Url = new System.Uri(url, System.UriKind.Absolute);
+            frmWeb.webBrowser1.Url = new System.Uri(url, System.UriKind.Absolute);
             // This replaces the designer's 834x644 client size for every preview.
-            frmwait.WindowState = FormWindowState.Maximized;
+            frmWeb.WindowState = FormWindowState.Maximized;
             // This call blocks until the user closes the preview.
-            frmwait.ShowDialog();
-            frmwait.Dispose();
+            frmWeb.ShowDialog();
+            frmWeb.Dispose();
         }
 	}
 }

@@ -543,7 +543,7 @@ namespace EvnoLix.Common.SRV
             cmdText.AppendLine(")");
         }
 
-        private static bool IsIgnorePropertity(string propertyName, string ignoreList)
+        private static bool IsIgnoreProperty(string propertyName, string ignoreList)
         {
             return ignoreList.IndexOf("|" + propertyName + "|", StringComparison.CurrentCultureIgnoreCase) > -1;
         }
@@ -556,12 +556,12 @@ namespace EvnoLix.Common.SRV
             Type type = dmn.GetType();
             string sqlField = "";
             string sqlValue = "";
-            bool isIgnoreId = IsIgnorePropertity(dmn.IdFieldName, ignoreList);
+            bool isIgnoreId = IsIgnoreProperty(dmn.IdFieldName, ignoreList);
             foreach (PropertyInfo pi in type.GetProperties())
             {
                 if (pi.Name.Equals("Id") && isIgnoreId) continue;
                 if (pi.Name.Equals("IdFieldName")) continue;
-                if (IsIgnorePropertity(pi.Name, ignoreList)) continue;
+                if (IsIgnoreProperty(pi.Name, ignoreList)) continue;
                 //状态为空的话，跳过该字段不保存。
                 if (pi.Name.ToLower() == "state" && string.IsNullOrEmpty(pi.GetValue(dmn, null) as string)) continue;
                 if (sqlField.IndexOf("," + pi.Name + ",", StringComparison.CurrentCultureIgnoreCase) > -1) continue;
@@ -630,12 +630,12 @@ namespace EvnoLix.Common.SRV
             int index = 0;
             Type type = dmn.GetType();
             string sql = "";
-            bool isIgnoreId = IsIgnorePropertity(dmn.IdFieldName, ignoreList);
+            bool isIgnoreId = IsIgnoreProperty(dmn.IdFieldName, ignoreList);
             foreach (PropertyInfo pi in type.GetProperties())
             {
                 if (pi.Name.Equals("IdFieldName")) continue;
                 if (!pi.Name.Equals("Id") && pi.Name.Equals(dmn.IdFieldName)) continue;
-                if (IsIgnorePropertity(pi.Name, ignoreList)) continue;
+                if (IsIgnoreProperty(pi.Name, ignoreList)) continue;
                 //状态为空的话，跳过该字段不保存。
                 if (pi.Name.ToLower() == "state" && string.IsNullOrEmpty(pi.GetValue(dmn, null) as string)) continue;
                 object valueObj = pi.GetValue(dmn, null);

@@ -18,7 +18,7 @@ namespace EvnoLix.Common.SRV
         {
             // The whole list is saved first; this result is what the method returns, not the
             // procedure's.
-            int reskut = CommonSrv.SaveOrUpdate(dmnList);
+            int result = CommonSrv.SaveOrUpdate(dmnList);
             StringBuilder ids = new StringBuilder("|", 500);
             foreach (DMNBase item in dmnList)
             {
@@ -27,7 +27,7 @@ namespace EvnoLix.Common.SRV
             }
             string sql = @"exec dbo.dt_delunsel_Aj_JlZgnr @fk, @undellist";
             CommonSrv.ExecuteNonQuery(sql, new Pair("@fk", id), new Pair("@undellist", ids.ToString()));
-            return reskut;
+            return result;
         }
 
 
