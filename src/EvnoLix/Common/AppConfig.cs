@@ -74,14 +74,14 @@ namespace EvnoLix.Common
         }
         private static string _GetConnString()
         {
-            const string conn = ("Data Source={0};Initial Catalog={1};uid={2};password={3}");
+            const string conn = "Data Source={0};Initial Catalog={1};uid={2};password={3}";
             return string.Format(conn, _dbServer, _dbName, _dbUid, _dbPwd);
         }
 
         public static bool SaveLoginState(bool bSaved, string sLastName, string sLastPwd)
         {
             var doc = new XmlDocument();
-            var configFile = System.Windows.Forms.Application.ExecutablePath + ".config";
+            var configFile = Application.ExecutablePath + ".config";
             doc.Load(configFile);
             var nodes = doc.SelectNodes("//configuration/appSettings/add"); //取得所有的子节点
             foreach (XmlNode node in nodes)//遍历所有子节点
@@ -117,7 +117,7 @@ namespace EvnoLix.Common
                     _dbWeb = _dbWeb.Substring(0, _dbWeb.Length - 1);
                 }
                 var doc = new XmlDocument();
-                var configFile = System.Windows.Forms.Application.ExecutablePath + ".config";
+                var configFile = Application.ExecutablePath + ".config";
                 doc.Load(configFile);
                 var nodes = doc.SelectNodes("//configuration/appSettings/add"); //取得所有的子节点
                 foreach (XmlNode node in nodes)//遍历所有子节点
@@ -171,7 +171,7 @@ namespace EvnoLix.Common
             }
             catch (Exception e)
             {
-                UCGUIHelper.MessageToUser("配置文件保存失败：" + e.Message.ToString(), MessageBoxIcon.Warning);
+                UCGUIHelper.MessageToUser("配置文件保存失败：" + e.Message, MessageBoxIcon.Warning);
                 return false;
             }
         }

@@ -57,10 +57,7 @@ namespace EvnoLix.Common
         
         public static DataTable LoadFieldShowWidths(string tableName)
         {
-            DataTable result = null;
-            string sql = string.Format("select * from AutoFieldSize",tableName);
-            result = CommonSrv.ExecuteQuery(sql);
-            return result;
+            return CommonSrv.ExecuteQuery("select * from AutoFieldSize");
         }
 
     }

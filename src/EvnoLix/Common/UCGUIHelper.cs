@@ -51,7 +51,7 @@ namespace EvnoLix.Common
             // string.
             if (data != null && data.Rows.Count > 0)
             {
-                ((MelreNo.Forms.Common.UCDataItem)uc).Text = data.Rows[0]["name"].ToString();
+                ((UCDataItem)uc).Text = data.Rows[0]["name"].ToString();
             }
         }
         /// <summary>
@@ -76,8 +76,8 @@ namespace EvnoLix.Common
             uc.ValueMember = "val";
             if (data != null && data.Rows.Count > 0)
             {
-                ((MelreNo.Forms.Common.UCDataItem)uc).Text = data.Rows[0]["name"].ToString();
-                ((MelreNo.Forms.Common.UCDataItem)uc).Value = data.Rows[0]["val"].ToString();
+                ((UCDataItem)uc).Text = data.Rows[0]["name"].ToString();
+                ((UCDataItem)uc).Value = data.Rows[0]["val"].ToString();
             }
         }
 
@@ -93,8 +93,8 @@ namespace EvnoLix.Common
             uc.ValueMember = valueField;
             if (data != null && data.Rows.Count > 0)
             {
-                ((MelreNo.Forms.Common.UCDataItem)uc).Text = data.Rows[0][textField].ToString();
-                ((MelreNo.Forms.Common.UCDataItem)uc).Value = data.Rows[0][valueField].ToString();
+                ((UCDataItem)uc).Text = data.Rows[0][textField].ToString();
+                ((UCDataItem)uc).Value = data.Rows[0][valueField].ToString();
             }
         }
         /// <summary>
@@ -285,10 +285,7 @@ namespace EvnoLix.Common
 
         public static DataTable SelectYhnr()
         {
-            DataTable tb = null;
-            string sql = "SELECT name FROM dictionary WHERE (oftype = '安全隐患类型') ORDER BY sort";
-            tb = CommonSrv.ExecuteQuery(sql);
-            return tb;
+            return CommonSrv.ExecuteQuery("SELECT name FROM dictionary WHERE (oftype = '安全隐患类型') ORDER BY sort");
         }
 
         public static string GetColumnByName(DataGrid dgResult, string sColumnName)
@@ -504,12 +501,12 @@ namespace EvnoLix.Common
                 }
                 //写入数值
                 int r = 2;
-                EvnoLix.Common.Forms.FormWait.StartWait();
+                FormWait.StartWait();
                 Regex reInt = new Regex(@"^\d+$");
                 foreach (DataRow dr in dtSource.Rows)
                 {
                     // Progress counts rows; r starts at 2 because row 1 is the header.
-                    EvnoLix.Common.Forms.FormWait.UpdateWaitPos(dtSource.Rows.Count, 0, r);
+                    FormWait.UpdateWaitPos(dtSource.Rows.Count, 0, r);
                     for (int i = 0; i < dtSource.Columns.Count; i++)
                     {
                         string tmp = string.Format("{0}", dr[i]);
@@ -531,7 +528,7 @@ namespace EvnoLix.Common
                 workBook.Close(false, null, null);
                 xlApp.Quit();
                 GC.Collect();
-                EvnoLix.Common.Forms.FormWait.EndWait();
+                FormWait.EndWait();
                 return true;
             }
             catch (Exception)
@@ -540,7 +537,7 @@ namespace EvnoLix.Common
                 // returns false.
                 if (workBook != null) workBook.Close(false, null, null);
                 if (xlApp != null) xlApp.Quit();
-                EvnoLix.Common.Forms.FormWait.EndWait();
+                FormWait.EndWait();
                 return false;
             }
         }

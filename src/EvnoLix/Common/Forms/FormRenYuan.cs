@@ -12,7 +12,7 @@ namespace EvnoLix.Common.Forms
     {
         private string _type = string.Empty;
         private string _strYsrXM = "";
-        private System.Data.DataTable _dt = null;
+        private DataTable _dt = null;
         public FormRenYuan()
         {
             InitializeComponent();
@@ -42,14 +42,12 @@ namespace EvnoLix.Common.Forms
         /// </summary>
         private void LoadShow()
         {
-            string sql = string.Empty;
-            sql = "V_JCR";
-            DataTable dt = CommonSrv.ExecuteQuery(string.Format("select * from {0}", sql));
+            DataTable dt = CommonSrv.ExecuteQuery("select * from V_JCR");
 
             if (dt == null)
                 return;
 
-            dt = (DataTable)UCGUIHelper.AddSelectColumn(dt);
+            dt = UCGUIHelper.AddSelectColumn(dt);
             _dt = dt;
             dgResult.DataSource = dt;
 
@@ -79,8 +77,7 @@ namespace EvnoLix.Common.Forms
             {
                 for (int i = 0; i < _dt.Rows.Count; i++)
                 {
-                    DataRow dr = null;
-                    dr = _dt.Rows[i];
+                    DataRow dr = _dt.Rows[i];
                     // Only a boxed true counts, so DBNull or false leaves the row out.
                     if (dr["选择"].Equals(true))
                     {

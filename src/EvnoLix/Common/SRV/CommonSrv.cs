@@ -184,11 +184,9 @@ namespace EvnoLix.Common.SRV
         {
             if (rows != null)
             {
-                DataTable dt = null;
                 PropertyInfo[] pis = null;
                 foreach (DataRow row in rows)
                 {
-                    if (dt == null) dt = row.Table;
                     if (pis == null) pis = dmnType.GetProperties();
                     DMNBase dmn = dmnType.Assembly.CreateInstance(dmnType.FullName) as DMNBase;
                     foreach (PropertyInfo pi in pis)
@@ -210,7 +208,6 @@ namespace EvnoLix.Common.SRV
         {
             if (row != null)
             {
-                DataTable dt = row.Table;
                 PropertyInfo[] pis = dmnType.GetProperties();
                 DMNBase dmn = dmnType.Assembly.CreateInstance(dmnType.FullName) as DMNBase;
                 foreach (PropertyInfo pi in pis)
@@ -858,8 +855,7 @@ namespace EvnoLix.Common.SRV
         public static int DelEntity(DMNBase dmn)
         {
             Commands cmd = new Commands(config);
-            string tableName = dmn.GetType().Name;
-            tableName = GetTableName(dmn);
+            string tableName = GetTableName(dmn);
             string cmdText = string.Format("delete from {0} where {2} = '{1}'",
                 tableName, SqlQuote(dmn.Id), dmn.IdFieldName);
             return cmd.ExecuteNonQuery(config, cmdText);
@@ -1128,8 +1124,7 @@ namespace EvnoLix.Common.SRV
             try
             {
                 byte[] imageByte = new byte[fileStr.Length];
-                long size = fileStr.Length;
-                fileStr.Read(imageByte, 0, int.Parse(size.ToString()));
+                fileStr.Read(imageByte, 0, imageByte.Length);
 
                 ZTBLib.WSUpFile.WSUpFile ws = new ZTBLib.WSUpFile.WSUpFile();
                 ws.Url = System.Configuration.ConfigurationManager.AppSettings["BRLUpFile"].ToString();
@@ -1152,7 +1147,7 @@ namespace EvnoLix.Common.SRV
             {
                 fileStr.Close();
                 EvnoLix.Common.Forms.FormWait.EndWait();
-                UCGUIHelper.MessageToUserWarning(e.Message.ToString());
+                UCGUIHelper.MessageToUserWarning(e.Message);
             }
             EvnoLix.Common.Forms.FormWait.EndWait();
             return string.Empty;
@@ -1198,7 +1193,7 @@ namespace EvnoLix.Common.SRV
         /// <param name="sUrl">路径参数</param>
         public static void GoToUrl(string exe, string sUrl)
         {
-            System.Diagnostics.Process p = System.Diagnostics.Process.Start(exe + ".exe", sUrl);
+            System.Diagnostics.Process.Start(exe + ".exe", sUrl);
         }
     }
 }
