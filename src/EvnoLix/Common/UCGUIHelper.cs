@@ -226,10 +226,10 @@ namespace EvnoLix.Common
         /// <summary>
         /// Field-name to width cache, shared process-wide and filled only once.
         /// </summary>
-        static Hashtable hash = new Hashtable();
+        static Hashtable fieldWidths = new Hashtable();
         public static void AutoHideColumns(DataGridView dgResult, string tableName)
         {
-            if (hash.Count == 0)
+            if (fieldWidths.Count == 0)
             {
                 // The literal "tableName" is passed, not the parameter, so the cache always loads
                 // from the same key whatever table is shown.
@@ -238,9 +238,9 @@ namespace EvnoLix.Common
                 {
                     // On duplicate FieldName entries the first one wins; Hashtable.Add would throw
                     // on a second add.
-                    if (!hash.Contains(dr["FieldName"].ToString()))
+                    if (!fieldWidths.Contains(dr["FieldName"].ToString()))
                     {
-                        hash.Add(dr["FieldName"], dr["FieldWidth"]);
+                        fieldWidths.Add(dr["FieldName"], dr["FieldWidth"]);
                     }
                 }
             }
@@ -252,14 +252,14 @@ namespace EvnoLix.Common
                 }
                 // Matching is by HeaderText, so ChangeShowHeader must run first if the widths are
                 // stored under display names.
-                if (hash.Contains(dc.HeaderText))
+                if (fieldWidths.Contains(dc.HeaderText))
                 {
                     // A stored width equal to boxed int 0 hides the column. Equals compares type
                     // as well, so a zero of another numeric type does not hide it. The (int) cast
                     // below also requires the stored value to be a boxed int.
-                    dc.Visible = !hash[dc.HeaderText].Equals(0);
+                    dc.Visible = !fieldWidths[dc.HeaderText].Equals(0);
                     if (dc.Visible)
-                        dc.Width = (int)hash[dc.HeaderText];
+                        dc.Width = (int)fieldWidths[dc.HeaderText];
                 }
 
 

@@ -10,7 +10,7 @@ namespace EvnoLix.Common.Forms
 {
     public partial class FormRenYuan : Form
     {
-        private string _type = string.Empty;
+        private string _currentSel = string.Empty;
         private string _strYsrXM = "";
         private DataTable _dt = null;
         public FormRenYuan()
@@ -19,9 +19,9 @@ namespace EvnoLix.Common.Forms
 
         }
 
-        public FormRenYuan(string type)
+        public FormRenYuan(string currentSel)
         {
-            _type = type;
+            _currentSel = currentSel;
             InitializeComponent();
         }
 
@@ -66,7 +66,7 @@ namespace EvnoLix.Common.Forms
                 // A row starts ticked when its name occurs anywhere in the string passed to the
                 // constructor. This is a substring match, not a match on whole comma-separated
                 // items.
-                dr["选择"] = (_type.IndexOf(dr["姓名"].ToString()) > -1);
+                dr["选择"] = (_currentSel.IndexOf(dr["姓名"].ToString()) > -1);
             }
         }
 
