@@ -5,7 +5,7 @@ using Xunit;
 
 namespace EvnoLix.Common.Tests
 {
-    /// <summary>J1: the connection settings, read from the config and written back to the program's .config.</summary>
+    /// <summary>The connection settings, read from the config and written back to the program's .config.</summary>
     public class AppConfigTests
     {
         private const string Settings = @"<?xml version=""1.0"" encoding=""utf-8""?>

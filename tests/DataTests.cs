@@ -9,7 +9,7 @@ using Xunit;
 
 namespace EvnoLix.Common.Tests
 {
-    /// <summary>CommonSrv against the MariaDB stand-in: J2 to J5 and J7.</summary>
+    /// <summary>CommonSrv against the MariaDB stand-in: entities, batches, related records, plain SQL and the project look-ups.</summary>
     public class DataTests
     {
         private static DMNAJ_AQJDSB NewProject(string id, string jdzch, string loginid, string szdq)
@@ -221,44 +221,44 @@ namespace EvnoLix.Common.Tests
         [Fact]
         public void PlainSql()
         {
-            CommonSrv.ExecuteNonQuery("delete from dictionary where oftype = 'J5'");
+            CommonSrv.ExecuteNonQuery("delete from dictionary where oftype = 'PlainSql'");
             List<string> inserts = new List<string>();
-            inserts.Add("insert into dictionary (Id, oftype, name, val, sort) values ('j5a', 'J5', 'a', '1', 2)");
-            inserts.Add("insert into dictionary (Id, oftype, name, val, sort) values ('j5b', 'J5', 'b', '2', 1)");
+            inserts.Add("insert into dictionary (Id, oftype, name, val, sort) values ('sqla', 'PlainSql', 'a', '1', 2)");
+            inserts.Add("insert into dictionary (Id, oftype, name, val, sort) values ('sqlb', 'PlainSql', 'b', '2', 1)");
             Assert.Equal(2, CommonSrv.ExecuteNonQuery(inserts));
-            Assert.Equal(1, CommonSrv.ExecuteNonQuery("update dictionary set val = @v where Id = @id", new LZTools.Dal.Pair("@v", "x"), new LZTools.Dal.Pair("@id", "j5a")));
+            Assert.Equal(1, CommonSrv.ExecuteNonQuery("update dictionary set val = @v where Id = @id", new LZTools.Dal.Pair("@v", "x"), new LZTools.Dal.Pair("@id", "sqla")));
             Assert.Equal(-1, CommonSrv.ExecuteNonQuery(""));
             Assert.Equal(-1, CommonSrv.ExecuteNonQuery(new List<string>()));
 
-            Assert.Equal(2, CommonSrv.ExecuteQuery("select * from dictionary where oftype = 'J5'").Rows.Count);
+            Assert.Equal(2, CommonSrv.ExecuteQuery("select * from dictionary where oftype = 'PlainSql'").Rows.Count);
             Assert.True(CommonSrv.ExecuteTable("dictionary").Rows.Count >= 2);
             Assert.Single(CommonSrv.ExecuteTable("name", "dictionary").Columns.Cast<DataColumn>());
-            Assert.Equal(2, CommonSrv.ExecuteTable("name", "dictionary", "where oftype = 'J5'").Rows.Count);
-            DataTable sorted = CommonSrv.ExecuteTable("name", "dictionary", "where oftype = 'J5'", "sort");
+            Assert.Equal(2, CommonSrv.ExecuteTable("name", "dictionary", "where oftype = 'PlainSql'").Rows.Count);
+            DataTable sorted = CommonSrv.ExecuteTable("name", "dictionary", "where oftype = 'PlainSql'", "sort");
             Assert.Equal("b", sorted.Rows[0]["name"]);
 
-            Assert.Equal("x", CommonSrv.ExecuteScalarStr("select val from dictionary where Id = 'j5a'"));
-            Assert.Equal("2", CommonSrv.ExecuteScalarStr("dictionary", "val", "Id", "j5b"));
+            Assert.Equal("x", CommonSrv.ExecuteScalarStr("select val from dictionary where Id = 'sqla'"));
+            Assert.Equal("2", CommonSrv.ExecuteScalarStr("dictionary", "val", "Id", "sqlb"));
             Assert.Equal("", CommonSrv.ExecuteScalarStr("select nonsense from nowhere"));
-            Assert.Equal(2, CommonSrv.ExecuteScalarInt("select count(*) from dictionary where oftype = 'J5'"));
-            Assert.Equal(1, CommonSrv.ExecuteScalarInt("dictionary", "Id", "j5a"));
-            Assert.Equal(-1, CommonSrv.ExecuteScalarInt("nowhere", "Id", "j5a"));
+            Assert.Equal(2, CommonSrv.ExecuteScalarInt("select count(*) from dictionary where oftype = 'PlainSql'"));
+            Assert.Equal(1, CommonSrv.ExecuteScalarInt("dictionary", "Id", "sqla"));
+            Assert.Equal(-1, CommonSrv.ExecuteScalarInt("nowhere", "Id", "sqla"));
         }
 
         [Fact]
         public void ProjectLookups()
         {
-            CommonSrv.ExecuteNonQuery("delete from Aj_szdqzjy where Szdq = 'J7区'");
+            CommonSrv.ExecuteNonQuery("delete from Aj_szdqzjy where Szdq = '查询区'");
             DMNAj_szdqzjy zjy = new DMNAj_szdqzjy();
             zjy.Id = CommonSrv.GetID();
-            zjy.Szdq = "J7区";
+            zjy.Szdq = "查询区";
             zjy.Zjy = "李总监";
             CommonSrv.SaveOrUpdate(zjy);
-            string login = "J7-" + CommonSrv.GetID();
-            DMNAJ_AQJDSB gc = NewProject(CommonSrv.GetID(), "JD7-" + login, login, "J7区");
+            string login = "login-" + CommonSrv.GetID();
+            DMNAJ_AQJDSB gc = NewProject(CommonSrv.GetID(), "JD-" + login, login, "查询区");
             CommonSrv.SaveOrUpdate(gc);
             string jcid = CommonSrv.GetID();
-            CommonSrv.ExecuteNonQuery("insert into aj_rcjcjl (Id, Gcxxjd, ajbh, jcfl, jcrq) values (@id, '主体施工', 'J7', '安监抽查', now())", new LZTools.Dal.Pair("@id", jcid));
+            CommonSrv.ExecuteNonQuery("insert into aj_rcjcjl (Id, Gcxxjd, ajbh, jcfl, jcrq) values (@id, '主体施工', 'AJ-lookup', '安监抽查', now())", new LZTools.Dal.Pair("@id", jcid));
 
             DMNAJ_AQJDSB byJdzch = new DMNAJ_AQJDSB();
             byJdzch.Id = gc.Jdzch;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EvnoLix.Common.Tests
 {
-    /// <summary>J26: every entity's identity, and the key column an entity names.</summary>
+    /// <summary>Every entity's identity, and the key column an entity names.</summary>
     public class EntityTests
     {
         /// <summary>The classes whose Equals reads another key than the inherited Id.</summary>

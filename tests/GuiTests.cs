@@ -12,7 +12,7 @@ using Xunit;
 
 namespace EvnoLix.Common.Tests
 {
-    /// <summary>UCGUIHelper, the dialogs and the messages: J8 to J21, under Xvfb.</summary>
+    /// <summary>UCGUIHelper, the dialogs and the messages, under Xvfb.</summary>
     public class GuiTests
     {
         private static bool seeded;
@@ -50,27 +50,27 @@ namespace EvnoLix.Common.Tests
         [Fact]
         public void DictionaryListsComeAfterABlankRowAndFromTheCache()
         {
-            Dictionary("J8类", "甲", "乙");
+            Dictionary("测试类", "甲", "乙");
             UCDataComboBox uc = new UCDataComboBox();
-            UCGUIHelper.BindComboBox("J8类", uc);
+            UCGUIHelper.BindComboBox("测试类", uc);
             Assert.Equal(new[] { "", "乙", "甲" }, Names(uc));
             Assert.Equal("", uc.Text);
             Assert.Equal(3, uc.ComboBox.Items.Count);
 
-            CommonSrv.ExecuteNonQuery("insert into dictionary (Id, oftype, name, sort) values ('j8new', 'J8类', '丙', 0)");
+            CommonSrv.ExecuteNonQuery("insert into dictionary (Id, oftype, name, sort) values ('dictnew', '测试类', '丙', 0)");
             UCDataComboBox second = new UCDataComboBox();
-            UCGUIHelper.BindComboBox("J8类", second, false);
+            UCGUIHelper.BindComboBox("测试类", second, false);
             Assert.Equal(new[] { "", "乙", "甲" }, Names(second));
 
             UCDataComboBox values = new UCDataComboBox();
-            UCGUIHelper.BindComboBoxValue("J8类", values, true);
+            UCGUIHelper.BindComboBoxValue("测试类", values, true);
             Assert.Equal("", values.Value);
             values.ComboBox.SelectedIndex = 2;
             Assert.Equal("甲", values.Text);
             Assert.Equal("v甲", values.Value);
 
             UCDataComboBox none = new UCDataComboBox();
-            UCGUIHelper.BindComboBox("J8无", none);
+            UCGUIHelper.BindComboBox("无此类", none);
             Assert.Equal(new[] { "" }, Names(none));
         }
 
@@ -120,7 +120,7 @@ namespace EvnoLix.Common.Tests
         [Fact]
         public void SavedSearchFieldsAreFoundByCommandId()
         {
-            string commandId = "J10-" + CommonSrv.GetID();
+            string commandId = "find-" + CommonSrv.GetID();
             Assert.Equal("", UCGUIHelper.GetFindFields(commandId).CommandId);
             DMNFind_Fields ff = new DMNFind_Fields();
             ff.CommandId = commandId;
@@ -282,30 +282,30 @@ namespace EvnoLix.Common.Tests
             Directory.CreateDirectory(dir);
             string small = Path.Combine(dir, "small.txt");
             File.WriteAllText(small, "检查记录");
-            string stored = CommonSrv.UploadFile(small, "J15");
+            string stored = CommonSrv.UploadFile(small, "upload");
             Assert.EndsWith(".txt", stored);
-            Assert.Equal("检查记录", File.ReadAllText(Path.Combine("/tmp/evnolix-upload/J15", stored)));
+            Assert.Equal("检查记录", File.ReadAllText(Path.Combine("/tmp/evnolix-upload/upload", stored)));
             string docx = Path.Combine(dir, "report.docx");
             File.WriteAllText(docx, "x");
-            Assert.EndsWith(".docx", CommonSrv.UploadFile(docx, "J15"));
+            Assert.EndsWith(".docx", CommonSrv.UploadFile(docx, "upload"));
             string bare = Path.Combine(dir, "report");
             File.WriteAllText(bare, "x");
-            Assert.True(File.Exists(Path.Combine("/tmp/evnolix-upload/J15", CommonSrv.UploadFile(bare, "J15"))));
+            Assert.True(File.Exists(Path.Combine("/tmp/evnolix-upload/upload", CommonSrv.UploadFile(bare, "upload"))));
 
             string[] box = Ui.Box(DialogResult.OK);
-            Assert.Equal("", CommonSrv.UploadFile(Path.Combine(dir, "missing.txt"), "J15"));
+            Assert.Equal("", CommonSrv.UploadFile(Path.Combine(dir, "missing.txt"), "upload"));
             Assert.Equal("文件未找到。", box[1]);
 
             string large = Path.Combine(dir, "large.txt");
             File.WriteAllBytes(large, new byte[512001]);
             box = Ui.Box(DialogResult.OK);
-            Assert.Equal("", CommonSrv.UploadFile(large, "J15"));
+            Assert.Equal("", CommonSrv.UploadFile(large, "upload"));
             Assert.Equal("文件必须小于500K。", box[1]);
 
             Ui.Box(DialogResult.OK);
-            ArrayList done = CommonSrv.UploadFiles(new ArrayList(new[] { small, large }), "J15b");
+            ArrayList done = CommonSrv.UploadFiles(new ArrayList(new[] { small, large }), "uploads");
             Assert.Single(done);
-            Assert.True(File.Exists(Path.Combine("/tmp/evnolix-upload/J15b", (string)done[0])));
+            Assert.True(File.Exists(Path.Combine("/tmp/evnolix-upload/uploads", (string)done[0])));
         }
 
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace EvnoLix.Common.Tests
 {
-    /// <summary>The services over CommonSrv and the stored procedures: J22 to J25.</summary>
+    /// <summary>The services over CommonSrv and the stored procedures.</summary>
     public class ServiceTests
     {
         private static RectificationRecord Record(string parent, int xh)
